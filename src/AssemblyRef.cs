@@ -1,7 +1,7 @@
 namespace Infragistics.Win.UltraWinGauge
 {
 	/// <summary>
-	/// Internal class used to DLLSPEC-STAMP our assembly references with a specific version
+	/// Internal class used to stamp our assembly references with a specific version
 	/// </summary>
 	internal class AssemblyRef
 	{
